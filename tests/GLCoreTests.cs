@@ -30,6 +30,9 @@ public class GLCoreTests
 		byte[] pixel = new byte[4];
 		glReadPixels(5, 5, 1, 1, 0x1908 /* RGBA */, 0x1401 /* UNSIGNED_BYTE */, pixel);
 		Assert.Equal(new byte[] { 0, 0, 255, 255 }, pixel);
+		Int32 firstClipDistance = new Elvevia.GLCore.Enumerations.Cap30().ClipDistance0;
+		glEnable(firstClipDistance);
+		Assert.Equal(1, glIsEnabled(firstClipDistance));
 		context.Dispose();
 	}
 
@@ -163,6 +166,12 @@ public class GLCoreTests
 
 	[DllImport("libX11.so.6")]
 	static extern Int32 XResizeWindow(IntPtr display, IntPtr w, Int32 width, Int32 height);
+
+	[DllImport("libGL.so.1")]
+	static extern void glEnable(Int32 cap);
+
+	[DllImport("libGL.so.1")]
+	static extern byte glIsEnabled(Int32 cap);
 
 	[DllImport("libGL.so.1")]
 	static extern void glReadPixels(Int32 x, Int32 y, Int32 width, Int32 height, Int32 format, Int32 type, byte[] pixels);

@@ -29,6 +29,7 @@ namespace Elvevia.GLCore
 
         public enum Cap : int
         {
+            ClipDistance0 = 12288,
             ClipDistance1 = 12289,
             /// <summary>
             /// The implicit run gives 12290 through 12295 for ClipDistance2 to ClipDistance7, so

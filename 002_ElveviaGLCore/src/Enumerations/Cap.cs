@@ -13,6 +13,8 @@ namespace Elvevia.GLCore.Enumerations
 		/// The clip-distance values are consecutive: ClipDistanceN is 12288 + N, so ClipDistance7
 		/// is 12295.
 		/// </summary>
+		public int ClipDistance0 { get { return 12288; } }
+
 		public int ClipDistance1 { get { return 12289; } }
 
 		public int ClipDistance2 { get { return 12290; } }

@@ -65,7 +65,7 @@ namespace Elvevia.GLCore.X11
 			keyTable.Add(XKey.Num_Lock, Keys.NumLock);
 			// Relies on each keysym range being contiguous; for example F5 gives Keys.F1 + 4,
 			// which is Keys.F5.
-			for (Int32 k = (int)XKey.F1; k <= (int)XKey.F35; k++)
+			for (Int32 k = (int)XKey.F1; k <= (int)XKey.F24; k++)
 				keyTable.Add((XKey)k, Keys.F1 + (k - (int)XKey.F1));
 			// Lower and upper case letters both map to Keys.A to Keys.Z, so case does not change
 			// the reported key.
@@ -87,7 +87,7 @@ namespace Elvevia.GLCore.X11
 			keyTable.Add(XKey.KP_9, Keys.NumPad9);
 			keyTable.Add(XKey.Pause, Keys.Pause);
 			keyTable.Add(XKey.Break, Keys.Pause);
-			keyTable.Add(XKey.Scroll_Lock, Keys.Pause);
+			keyTable.Add(XKey.Scroll_Lock, Keys.Scroll);
 			keyTable.Add(XKey.Insert, Keys.Insert);
 			keyTable.Add(XKey.Print, Keys.Snapshot);
 			keyTable.Add(XKey.Sys_Req, Keys.Snapshot);
@@ -251,7 +251,11 @@ namespace Elvevia.GLCore.X11
 				X.FetchName(display, handle, ref t);
 				// Zero means the window has no name, which reads as an empty string.
 				if (t != IntPtr.Zero)
-					return Marshal.PtrToStringAnsi(t);
+				{
+					string name = Marshal.PtrToStringAnsi(t);
+					X.XFree(t);
+					return name;
+				}
 				else
 					return string.Empty;
             }

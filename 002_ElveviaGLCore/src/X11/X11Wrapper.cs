@@ -141,7 +141,7 @@ namespace Elvevia.GLCore.X11
 		Caps_Lock = 0xffe5,
 		Num_Lock = 0xff7f,
 		F1 = 0xffbe,
-		F35 = 0xffe0,
+		F24 = 0xffd5,
 		a = 0x0061,
 		z = 0x007a,
 		A = 0x0041,
