@@ -39,16 +39,16 @@ namespace ExampleInitialisation
             
             Console.WriteLine("OpenGL version: " + context.Version);
 
-            GL30 v = context.GL;
+            GL30 gl = context.GL;
 
             // The clear colour is set once and then used by every Clear in the loop.
-            v.ClearColor(0f, 0f, 1f, 1f);
+            gl.ClearColor(0f, 0f, 1f, 1f);
 
             // Each pass clears, presents and then pumps window events, so closing the window can
             // end the loop and stop rendering.
             while (context.Window.IsCreated)
             {
-                v.Clear(v.ClearBufferMask.Color);
+                gl.Clear(gl.ClearBufferMask.Color);
                 
                 context.SwapBuffers();
 
