@@ -30,9 +30,9 @@ namespace Elvevia.GLCore.Win32
     
     internal enum Attrib
 	{
-		ContextMajorVersion = (int)0x2091,
-		ContextMinorVersion = (int)0x2092,
-		ContextFlags = (int)0x2094,
-		ContextProfileMask = (int)0x9126,
+		ContextMajorVersion = 0x2091,
+		ContextMinorVersion = 0x2092,
+		ContextFlags = 0x2094,
+		ContextProfileMask = 0x9126,
 	};
 }
